@@ -7,7 +7,7 @@ internal sealed class _SmallBasicProgram
 	{
 		Microsoft.SmallBasic.Library.Internal.SmallBasicApplication.BeginProgram();
 		// The sensor on port 4 is put in mode 0 before any reading.
-		SmallBasicEV3Extension.Sensor.SetMode((Microsoft.SmallBasic.Library.Primitive)4d, (Microsoft.SmallBasic.Library.Primitive)0d);
+		SmallBasicEV3Extension.Sensor.SetMode(4, 0);
 		while (true)
 		{
 			if (!Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((Microsoft.SmallBasic.Library.Primitive)"True"))
@@ -18,10 +18,10 @@ internal sealed class _SmallBasicProgram
 			// holding the button keeps repeating the forward-and-back cycle.
 			if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(SmallBasicEV3Extension.Sensor.ReadPercent((Microsoft.SmallBasic.Library.Primitive)4d) == (Microsoft.SmallBasic.Library.Primitive)100d))
 			{
-				SmallBasicEV3Extension.Motor.Move((Microsoft.SmallBasic.Library.Primitive)"A", (Microsoft.SmallBasic.Library.Primitive)10d, (Microsoft.SmallBasic.Library.Primitive)80d, (Microsoft.SmallBasic.Library.Primitive)"True");
+				SmallBasicEV3Extension.Motor.Move("A", 10, 80, "True");
 				// Negating the speed runs the same 80 units in reverse, undoing the forward move
 				// so the mechanism resets before the next press.
-				SmallBasicEV3Extension.Motor.Move((Microsoft.SmallBasic.Library.Primitive)"A", -(Microsoft.SmallBasic.Library.Primitive)5d, (Microsoft.SmallBasic.Library.Primitive)80d, (Microsoft.SmallBasic.Library.Primitive)"True");
+				SmallBasicEV3Extension.Motor.Move("A", -5, 80, "True");
 			}
 		}
 		Microsoft.SmallBasic.Library.TextWindow.PauseIfVisible();

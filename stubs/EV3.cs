@@ -23,6 +23,6 @@ namespace SmallBasicEV3Extension
 
 	public static class Motor
 	{
-		public static void Move(Primitive ports, Primitive speed, Primitive degrees, Primitive brake) => Console.WriteLine($"{ports} {(speed < 0 ? -degrees : degrees)}");
+		public static void Move(Primitive ports, Primitive speed, Primitive degrees, Primitive brake) => Console.WriteLine($"{ports} {(speed < 0 ? -degrees : (double)degrees)}");
 	}
 }

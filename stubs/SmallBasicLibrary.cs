@@ -11,7 +11,6 @@ namespace Microsoft.SmallBasic.Library
 		public static implicit operator double(Primitive value) => double.Parse(value.text);
 		public static Primitive operator ==(Primitive left, Primitive right) => (left.text == right.text).ToString();
 		public static Primitive operator !=(Primitive left, Primitive right) => (left.text != right.text).ToString();
-		public static Primitive operator -(Primitive value) => -(double)value;
 		public static bool ConvertToBoolean(Primitive value) => value.text == "True";
 		public override string ToString() => text;
 	}
